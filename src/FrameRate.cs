@@ -252,9 +252,7 @@ namespace FrameRate
 	#region PL-C721
 				if(cameraModelComboBox.Text == "PL-C721")
 				{
-					// This byte count divides by the squared pixel depth instead of multiplying by
-					// the depth as most other models do. For 8-bit both give the same result.
-					tRSW = ROIWidth * ROIHeight/(pixelDepth*pixelDepth) + 48;
+					tRSW = ROIWidth * ROIHeight*pixelDepth + 48;
 					TVALID_selClock = 3000;
 					RFT = 0.23064;
 					double tCA = (ROIWidth*10+TVALID_selClock)/1000;
@@ -279,7 +277,7 @@ namespace FrameRate
 	#region PL-C722
 				if(cameraModelComboBox.Text == "PL-C722")
 				{
-					tRSW = ROIWidth * ROIHeight/(pixelDepth*pixelDepth) + 48;
+					tRSW = ROIWidth * ROIHeight*pixelDepth + 48;
 					TVALID_selClock = 4360;
 					RFT = 0.23064;
 					double tCA = (ROIWidth*10+TVALID_selClock)/1000;
@@ -1332,6 +1330,12 @@ namespace FrameRate
 			if(cameraModelComboBox.SelectedIndex > 10 && !bitsComboBox.Items.Contains("Packed 12 - bit"))
 			{
 				bitsComboBox.Items.Add("Packed 12 - bit");
+			}
+			else if(cameraModelComboBox.SelectedIndex <= 10)
+			{
+				if(bitsComboBox.Text == "Packed 12 - bit")
+					bitsComboBox.SelectedIndex = 0;
+				bitsComboBox.Items.Remove("Packed 12 - bit");
 			}
 			// Header rows match none of these branches. Choosing one keeps the previous model's
 			// limits and labels, and calcButton_Click then writes no results.
