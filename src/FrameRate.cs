@@ -300,7 +300,7 @@ namespace FrameRate
 				{
 					clockPeriod=1.0/48000000; //CLICK
 					TVALID_selClock=15; //CROSTALK
-					DVALID_NextTVALID=(double)19; //DWELL
+					DVALID_NextTVALID=19; //DWELL
 					
 					int TPL=331; //TPL
 					XSize = 226; //XL //XSize
@@ -340,7 +340,6 @@ namespace FrameRate
 					DVALID_NextTVALID=43; //DWELL
 					
 				
-					int TPL=852; //TPL
 					XSize = 0; //XL //XSize
 					
 					// Row clocks have a floor of 704. Widths below 661 (661 + 43 = 704) all read
